@@ -1,0 +1,65 @@
+namespace be.belvilio.ehealth.bcp.protocol.v1
+{
+    [System.SerializableAttribute()]
+    [IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "", propOrder = new string[] {
+            "value"
+        })]
+    public class Endpoint : global::java.lang.Object, global::java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    {
+        
+        private const long serialVersionUID = 1L;
+        
+        [IKVM.Attributes.LineNumberTable(45)]
+        public Endpoint() {
+        }
+        
+        [IKVM.Attributes.LineNumberTable(67)]
+        public virtual global::System.String getValue() {
+            return this.value;
+        }
+        [IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 162, 104 })]
+        public virtual void setValue(string value) {
+            this.value = value;
+        }
+        
+        [global::javax.xml.bind.annotation.XmlValueAttribute()]
+        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(name = "anyURI")]
+        protected internal global::System.String value;
+        
+        [IKVM.Attributes.LineNumberTable(91)]
+        public virtual global::be.belvilio.ehealth.bcp.protocol.v1.StatusType getStatus() {
+            return this.status;
+        }
+        [IKVM.Attributes.LineNumberTable(new byte[] { 159, 117, 162, 104 })]
+        public virtual void setStatus(global::be.belvilio.ehealth.bcp.protocol.v1.StatusType value) {
+            this.status = value;
+        }
+        
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Status", required = true)]
+        protected internal global::be.belvilio.ehealth.bcp.protocol.v1.StatusType status;
+        
+        [IKVM.Attributes.LineNumberTable(115)]
+        public virtual global::java.math.BigInteger getOrder() {
+            return this.order;
+        }
+        [IKVM.Attributes.LineNumberTable(new byte[] { 159, 111, 162, 104 })]
+        public virtual void setOrder(global::java.math.BigInteger value) {
+            this.order = value;
+        }
+        
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Order", required = true)]
+        protected internal global::java.math.BigInteger order;
+        
+        [global::IKVM.Attributes.HideFromJava]
+        public static implicit operator global::java.io.Serializable(Endpoint i) { global::java.io.Serializable r; r.__n419d09ce27d40ccf8a2fb2a7 = i; return r; }
+        
+        [global::IKVM.Attributes.HideFromJava]
+        [System.Security.SecurityCritical]
+        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { ikvm.@internal.Serialization.writeObject(this, info); }
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1) { GetObjectData(p0, p1); }
+        [global::IKVM.Attributes.HideFromJava]
+        protected Endpoint(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { ikvm.@internal.Serialization.readObject(this, info); }
+    }
+}
