@@ -1,7 +1,7 @@
 namespace be.belvilio.ehealth.bcp.protocol.v1
 {
     [global::System.SerializableAttribute()]
-    [global::javax.xml.bind.annotation.XmlRootElementAttribute(name = "Service", @namespace = "urn:be:belvilio:ehealth:bcp:protocol:v1")]
+    [global::javax.xml.bind.annotation.XmlRootElementAttribute(Name = "Service", Namespace = "urn:be:belvilio:ehealth:bcp:protocol:v1")]
     public class Service : global::be.belvilio.ehealth.bcp.protocol.v1.ServiceType
     {
         

@@ -2,8 +2,8 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
 {
     [System.SerializableAttribute()]
     [IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
-    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
-    [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "", propOrder = new string[] {
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(Name = "", PropOrder = new string[] {
             "value"
         })]
     public class Endpoint : global::java.lang.Object, global::java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
@@ -25,7 +25,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
         }
         
         [global::javax.xml.bind.annotation.XmlValueAttribute()]
-        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(name = "anyURI")]
+        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(Name = "anyURI")]
         protected internal global::System.String value;
         
         [IKVM.Attributes.LineNumberTable(91)]
@@ -37,7 +37,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
             this.status = value;
         }
         
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Status", required = true)]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "Status", Required = true)]
         protected internal global::be.belvilio.ehealth.bcp.protocol.v1.StatusType status;
         
         [IKVM.Attributes.LineNumberTable(115)]
@@ -49,7 +49,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
             this.order = value;
         }
         
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Order", required = true)]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "Order", Required = true)]
         protected internal global::java.math.BigInteger order;
         
         [global::IKVM.Attributes.HideFromJava]

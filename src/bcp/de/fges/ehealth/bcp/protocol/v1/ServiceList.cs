@@ -2,12 +2,12 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
 {
     [System.SerializableAttribute()]
     [IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
-    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
-    [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "", propOrder = new string[] {
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(Name = "", PropOrder = new string[] {
             "services",
             "signature"
         })]
-    [global::javax.xml.bind.annotation.XmlRootElementAttribute(name = "ServiceList")]
+    [global::javax.xml.bind.annotation.XmlRootElementAttribute(Name = "ServiceList")]
     public class ServiceList : global::java.lang.Object, global::java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
     {
         
@@ -17,7 +17,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
         public ServiceList() {
         }
         
-        [global::javax.xml.bind.annotation.XmlElementAttribute(name = "Service", required = true)]
+        [global::javax.xml.bind.annotation.XmlElementAttribute(Name = "Service", Required = true)]
         [IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/ehealth/bcp/protocol/v1/ServiceType;>;")]
         protected internal global::java.util.List services;
         
@@ -30,7 +30,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
             return this.services;
         }
         
-        [global::javax.xml.bind.annotation.XmlElementAttribute(name = "Signature", @namespace = "http://www.w3.org/2000/09/xmldsig#", required = true)]
+        [global::javax.xml.bind.annotation.XmlElementAttribute(Name = "Signature", Namespace = "http://www.w3.org/2000/09/xmldsig#", Required = true)]
         protected internal global::org.w3._2000._09.xmldsig.Signature signature;
         
         [IKVM.Attributes.LineNumberTable(120)]
@@ -43,9 +43,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
         }
         
         [global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute(typeof(global::javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Id", required = true)]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "Id", Required = true)]
         [global::javax.xml.bind.annotation.XmlIDAttribute()]
-        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(name = "ID")]
+        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(Name = "ID")]
         protected internal global::System.String id;
         
         [IKVM.Attributes.LineNumberTable(144)]
@@ -58,8 +58,8 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
         }
         
         [global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute(typeof(global::be.ehealth.technicalconnector.adapter.XmlDateTimeAdapter))]
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "IssueInstant", required = true)]
-        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(name = "dateTime")]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "IssueInstant", Required = true)]
+        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(Name = "dateTime")]
         protected internal global::org.joda.time.DateTime issueInstant;
         
         [IKVM.Attributes.LineNumberTable(168)]
@@ -71,8 +71,8 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
             this.issueInstant = value;
         }
         
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Environment", required = true)]
-        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(name = "anySimpleType")]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "Environment", Required = true)]
+        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(Name = "anySimpleType")]
         protected internal global::System.String environment;
         
         [IKVM.Attributes.LineNumberTable(192)]

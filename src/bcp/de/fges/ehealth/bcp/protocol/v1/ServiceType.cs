@@ -2,8 +2,8 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
 {
     [System.SerializableAttribute()]
     [IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
-    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
-    [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "ServiceType", propOrder = new string[] {
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(Name = "ServiceType", PropOrder = new string[] {
             "endpoints"
         })]
     public class ServiceType : global::java.lang.Object, global::java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
@@ -15,7 +15,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
         public ServiceType() {
         }
         
-        [global::javax.xml.bind.annotation.XmlElementAttribute(name = "Endpoint", required = true)]
+        [global::javax.xml.bind.annotation.XmlElementAttribute(Name = "Endpoint", Required = true)]
         [IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/ehealth/bcp/protocol/v1/Endpoint;>;")]
         protected internal global::java.util.List endpoints;
         
@@ -28,7 +28,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
             return this.endpoints;
         }
         
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Id", required = true)]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "Id", Required = true)]
         protected internal global::System.String id;
         
         [IKVM.Attributes.LineNumberTable(107)]
@@ -40,7 +40,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
             this.id = value;
         }
         
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Name", required = true)]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "Name", Required = true)]
         protected internal global::System.String name;
         
         [IKVM.Attributes.LineNumberTable(131)]

@@ -3,7 +3,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
     [System.SerializableAttribute()]
     [global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lbe/belvilio/ehealth/bcp/protocol/v1/StatusType;>;")]
     [global::javax.xml.bind.annotation.XmlEnumAttribute()]
-    [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "StatusType")]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(Name = "StatusType")]
     public sealed class StatusType : global::java.lang.Enum
     {
         [IKVM.Attributes.LineNumberTable(29)]

@@ -2,9 +2,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 {
     [System.SerializableAttribute()]
     [IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
-    [global::javax.xml.bind.annotation.XmlRootElementAttribute(name = "Cache")]
-    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
-    [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "CacheType", propOrder = new string[] {
+    [global::javax.xml.bind.annotation.XmlRootElementAttribute(Name = "Cache")]
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(Name = "CacheType", PropOrder = new string[] {
             "key",
             "expiry"
         })]
@@ -17,7 +17,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
         public Cache() {
         }
         
-        [global::javax.xml.bind.annotation.XmlElementAttribute(name = "Key", required = true)]
+        [global::javax.xml.bind.annotation.XmlElementAttribute(Name = "Key", Required = true)]
         protected internal global::be.belvilio.ehealth.bcp.protocol.v2.Key key;
         
         [IKVM.Attributes.LineNumberTable(108)]
@@ -29,7 +29,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
             this.key = value;
         }
         
-        [global::javax.xml.bind.annotation.XmlElementAttribute(name = "Expiry", required = true)]
+        [global::javax.xml.bind.annotation.XmlElementAttribute(Name = "Expiry", Required = true)]
         protected internal global::be.belvilio.ehealth.bcp.protocol.v2.Expiry expiry;
         
         [IKVM.Attributes.LineNumberTable(132)]
@@ -41,7 +41,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
             this.expiry = value;
         }
         
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Strategy", required = true)]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "Strategy", Required = true)]
         protected internal global::System.String strategy;
         
         [IKVM.Attributes.LineNumberTable(156)]

@@ -2,9 +2,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 {
     [System.SerializableAttribute()]
     [IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
-    [global::javax.xml.bind.annotation.XmlRootElementAttribute(name = "Endpoint")]
-    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
-    [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "EndpointType", propOrder = new string[] {
+    [global::javax.xml.bind.annotation.XmlRootElementAttribute(Name = "Endpoint")]
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(Name = "EndpointType", PropOrder = new string[] {
             "value"
         })]
     public class Endpoint : global::java.lang.Object, global::java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
@@ -16,7 +16,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
         public Endpoint() {
         }
         
-        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(name = "anyURI")]
+        [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(Name = "anyURI")]
         [global::javax.xml.bind.annotation.XmlValueAttribute()]
         protected internal global::System.String value;
         
@@ -29,7 +29,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
             this.value = value;
         }
         
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Order", required = true)]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "Order", Required = true)]
         protected internal global::java.math.BigInteger order;
         
         [IKVM.Attributes.LineNumberTable(93)]
@@ -41,7 +41,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
             this.order = value;
         }
         
-        [global::javax.xml.bind.annotation.XmlAttributeAttribute(name = "Status", required = true)]
+        [global::javax.xml.bind.annotation.XmlAttributeAttribute(Name = "Status", Required = true)]
         protected internal global::be.belvilio.ehealth.bcp.protocol.v2.StatusType status;
         
         [IKVM.Attributes.LineNumberTable(117)]

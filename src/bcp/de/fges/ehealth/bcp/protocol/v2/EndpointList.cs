@@ -2,8 +2,8 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 {
     [System.SerializableAttribute()]
     [IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
-    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
-    [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "", propOrder = new string[] {
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(Name = "", PropOrder = new string[] {
             "endpoints"
         })]
     public class EndpointList : global::java.lang.Object, global::java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
@@ -15,7 +15,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
         public EndpointList() {
         }
         
-        [global::javax.xml.bind.annotation.XmlElementAttribute(name = "Endpoint", required = true)]
+        [global::javax.xml.bind.annotation.XmlElementAttribute(Name = "Endpoint", Required = true)]
         [IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/ehealth/bcp/protocol/v2/Endpoint;>;")]
         protected internal global::java.util.List endpoints;
         

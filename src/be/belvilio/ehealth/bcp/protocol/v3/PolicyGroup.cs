@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security;
+using ikvm.@internal;
+using IKVM.Attributes;
+using java.io;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.ehealth.bcp.protocol.v3
+{
+	[Serializable]
+	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlType(Name = "")]
+	[Implements(new string[] { "java.io.Serializable" })]
+	public class PolicyGroup : java.lang.Object, Serializable.__Interface, ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		public PolicyGroup()
+		{
+		}
+
+		[HideFromJava]
+		public static implicit operator Serializable(PolicyGroup i)
+		{
+			Serializable r;
+			r.__n419d09ce27d40ccf8a2fb2a7 = i;
+			return r;
+		}
+
+		[HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo i, StreamingContext ctx)
+		{
+			Serialization.writeObject(this, i);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		{
+			this.GetObjectData(p0, p1);
+		}
+
+		[HideFromJava]
+		protected PolicyGroup(SerializationInfo i, StreamingContext r)
+		{
+			Serialization.readObject(this, i);
+		}
+	}
+}
