@@ -50,7 +50,7 @@ foreach (var (name, status, order) in new[] { ("Consult", V2.StatusType.ACTIVE, 
     key.setInline(true);
     var expiry = v2.createExpiry();
     expiry.setType("sliding");
-    expiry.setDuration(new javax.xml.datatype.Duration("PT1H30M"));
+    expiry.setDuration(javax.xml.datatype.DatatypeFactory.newInstance().newDuration("PT1H30M"));
     var cache = v2.createCache();
     cache.setStrategy("memory");
     cache.setKey(key);

@@ -88,12 +88,30 @@ namespace javax.xml.@namespace
 namespace javax.xml.datatype
 {
     [Serializable]
-    public class Duration
+    public abstract class Duration
     {
         private readonly TimeSpan value;
 
-        public Duration(string lexicalRepresentation) { value = XmlConvert.ToTimeSpan(lexicalRepresentation); }
+        internal Duration(string lexicalRepresentation) { value = XmlConvert.ToTimeSpan(lexicalRepresentation); }
 
         public override string ToString() { return XmlConvert.ToString(value); }
+    }
+
+    public abstract class DatatypeFactory
+    {
+        public static DatatypeFactory newInstance() { return new XmlConvertFactory(); }
+
+        public abstract Duration newDuration(string lexicalRepresentation);
+
+        private sealed class XmlConvertFactory : DatatypeFactory
+        {
+            public override Duration newDuration(string lexicalRepresentation) { return new XmlConvertDuration(lexicalRepresentation); }
+        }
+
+        [Serializable]
+        private sealed class XmlConvertDuration : Duration
+        {
+            internal XmlConvertDuration(string lexicalRepresentation) : base(lexicalRepresentation) { }
+        }
     }
 }

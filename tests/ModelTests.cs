@@ -75,7 +75,7 @@ public class ModelTests
         key.setInline(true);
         var expiry = factory.createExpiry();
         expiry.setType("sliding");
-        expiry.setDuration(new javax.xml.datatype.Duration("PT1H30M"));
+        expiry.setDuration(javax.xml.datatype.DatatypeFactory.newInstance().newDuration("PT1H30M"));
         var cache = factory.createCache();
         cache.setStrategy("memory");
         cache.setKey(key);
