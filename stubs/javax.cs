@@ -97,16 +97,13 @@ namespace javax.xml.datatype
         public override string ToString() { return XmlConvert.ToString(value); }
     }
 
-    public abstract class DatatypeFactory
+    public sealed class DatatypeFactory
     {
-        public static DatatypeFactory newInstance() { return new XmlConvertFactory(); }
+        private DatatypeFactory() { }
 
-        public abstract Duration newDuration(string lexicalRepresentation);
+        public static DatatypeFactory newInstance() { return new DatatypeFactory(); }
 
-        private sealed class XmlConvertFactory : DatatypeFactory
-        {
-            public override Duration newDuration(string lexicalRepresentation) { return new XmlConvertDuration(lexicalRepresentation); }
-        }
+        public Duration newDuration(string lexicalRepresentation) { return new XmlConvertDuration(lexicalRepresentation); }
 
         [Serializable]
         private sealed class XmlConvertDuration : Duration
