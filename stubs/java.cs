@@ -75,7 +75,7 @@ namespace java.io
 {
     public struct Serializable
     {
-        public object __n419d09ce27d40ccf8a2fb2a7;
+        public object __ref;
 
         public interface __Interface { }
     }

@@ -85,7 +85,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v1
         }
 
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(ServiceList i) { global::java.io.Serializable r; r.__n419d09ce27d40ccf8a2fb2a7 = i; return r; }
+        public static implicit operator global::java.io.Serializable(ServiceList i) { global::java.io.Serializable r; r.__ref = i; return r; }
         
         [global::IKVM.Attributes.HideFromJava]
         [System.Security.SecurityCritical]

@@ -45,7 +45,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		public static implicit operator global::java.io.Serializable(Documentation i)
 		{
 			global::java.io.Serializable r;
-			r.__n419d09ce27d40ccf8a2fb2a7 = (global::System.Object)i;
+			r.__ref = (global::System.Object)i;
 			return r;
 		}
 

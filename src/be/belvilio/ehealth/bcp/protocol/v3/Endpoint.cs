@@ -95,7 +95,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		public static implicit operator Serializable(Endpoint i)
 		{
 			Serializable r;
-			r.__n419d09ce27d40ccf8a2fb2a7 = i;
+			r.__ref = i;
 			return r;
 		}
 

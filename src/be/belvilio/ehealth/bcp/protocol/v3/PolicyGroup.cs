@@ -24,7 +24,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		public static implicit operator Serializable(PolicyGroup i)
 		{
 			Serializable r;
-			r.__n419d09ce27d40ccf8a2fb2a7 = i;
+			r.__ref = i;
 			return r;
 		}
 
