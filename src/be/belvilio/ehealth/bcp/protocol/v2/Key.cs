@@ -51,15 +51,14 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 112, 129, 67, 104 })]
 		public virtual void setInline(bool value)
 		{
-			int i = value ? 1 : 0;
-			inline = i != 0;
+			inline = value;
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		public static implicit operator global::java.io.Serializable(Key i)
 		{
 			global::java.io.Serializable r;
-			r.__ref = (global::System.Object)i;
+			r.__ref = i;
 			return r;
 		}
 
@@ -68,7 +67,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext r)
 		{
 			#pragma warning disable 618
-			ikvm.@internal.Serialization.writeObject((object)this, i);
+			ikvm.@internal.Serialization.writeObject(this, i);
 			#pragma warning restore 618
 		}
 
@@ -82,7 +81,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 			: base()
 		{
 			#pragma warning disable 618
-			ikvm.@internal.Serialization.readObject((object)this, i);
+			ikvm.@internal.Serialization.readObject(this, i);
 			#pragma warning restore 618
 		}
 	}

@@ -34,9 +34,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 		[global::IKVM.Attributes.Signature("()Ljava/util/List<Lbe/belvilio/ehealth/bcp/protocol/v2/Service;>;")]
 		public virtual global::java.util.List getServices()
 		{
-			if ((object)services == null)
+			if (services == null)
 			{
-				services = (global::java.util.List)new global::java.util.ArrayList();
+				services = new global::java.util.ArrayList();
 			}
 			return services;
 		}
@@ -93,7 +93,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 		public static implicit operator global::java.io.Serializable(ServiceList i)
 		{
 			global::java.io.Serializable r;
-			r.__ref = (global::System.Object)i;
+			r.__ref = i;
 			return r;
 		}
 
@@ -102,7 +102,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext r)
 		{
 			#pragma warning disable 618
-			ikvm.@internal.Serialization.writeObject((object)this, i);
+			ikvm.@internal.Serialization.writeObject(this, i);
 			#pragma warning restore 618
 		}
 
@@ -116,7 +116,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 			: base()
 		{
 			#pragma warning disable 618
-			ikvm.@internal.Serialization.readObject((object)this, i);
+			ikvm.@internal.Serialization.readObject(this, i);
 			#pragma warning restore 618
 		}
 	}

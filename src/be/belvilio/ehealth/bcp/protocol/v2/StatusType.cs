@@ -22,7 +22,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 		[global::IKVM.Attributes.LineNumberTableAttribute(29)]
 		public static global::be.belvilio.ehealth.bcp.protocol.v2.StatusType valueOf(string name)
 		{
-			return (global::be.belvilio.ehealth.bcp.protocol.v2.StatusType)(global::System.Object)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.belvilio.ehealth.bcp.protocol.v2.StatusType>.Value, name);
+			return (global::be.belvilio.ehealth.bcp.protocol.v2.StatusType)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.belvilio.ehealth.bcp.protocol.v2.StatusType>.Value, name);
 		}
 		
 		[global::IKVM.Attributes.Signature("()V")]
@@ -30,7 +30,6 @@ namespace be.belvilio.ehealth.bcp.protocol.v2
 		private StatusType(string str, int i)
 			: base(str, i)
 		{
-			global::System.GC.KeepAlive(this);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(29)]

@@ -59,7 +59,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		public static implicit operator global::java.io.Serializable(Cache i)
 		{
 			global::java.io.Serializable r;
-			r.__ref = (global::System.Object)i;
+			r.__ref = i;
 			return r;
 		}
 
@@ -68,7 +68,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext r)
 		{
 			#pragma warning disable 618
-			ikvm.@internal.Serialization.writeObject((object)this, i);
+			ikvm.@internal.Serialization.writeObject(this, i);
 			#pragma warning restore 618
 		}
 
@@ -82,7 +82,7 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 			: base()
 		{
 			#pragma warning disable 618
-			ikvm.@internal.Serialization.readObject((object)this, i);
+			ikvm.@internal.Serialization.readObject(this, i);
 			#pragma warning restore 618
 		}
 	}
