@@ -51,10 +51,10 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext r)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			#pragma warning disable 618
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 			#pragma warning restore 618
 		}
 
@@ -64,11 +64,11 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]
-		protected Documentation(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext r)
+		protected Documentation(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 			: base()
 		{
 			#pragma warning disable 618
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 			#pragma warning restore 618
 		}
 	}

@@ -101,9 +101,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext ctx)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
@@ -112,9 +112,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		}
 
 		[HideFromJava]
-		protected Endpoint(SerializationInfo i, StreamingContext r)
+		protected Endpoint(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

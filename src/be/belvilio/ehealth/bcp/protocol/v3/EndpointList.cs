@@ -50,9 +50,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext ctx)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
@@ -61,9 +61,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		}
 
 		[HideFromJava]
-		protected EndpointList(SerializationInfo i, StreamingContext r)
+		protected EndpointList(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -80,9 +80,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext ctx)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
@@ -91,9 +91,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		}
 
 		[HideFromJava]
-		protected Expiry(SerializationInfo i, StreamingContext r)
+		protected Expiry(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -51,9 +51,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext ctx)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
@@ -62,9 +62,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		}
 
 		[HideFromJava]
-		protected Policy(SerializationInfo i, StreamingContext r)
+		protected Policy(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

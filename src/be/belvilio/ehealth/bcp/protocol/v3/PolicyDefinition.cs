@@ -67,9 +67,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext ctx)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
@@ -78,9 +78,9 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		}
 
 		[HideFromJava]
-		protected PolicyDefinitionType(SerializationInfo i, StreamingContext r)
+		protected PolicyDefinitionType(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 
@@ -106,8 +106,8 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		}
 
 		[HideFromJava]
-		protected PolicyDefinition(SerializationInfo i, StreamingContext r)
-			: base(i, r)
+		protected PolicyDefinition(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 	}

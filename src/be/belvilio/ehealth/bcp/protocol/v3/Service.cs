@@ -26,8 +26,8 @@ namespace be.belvilio.ehealth.bcp.protocol.v3
 		}
 
 		[HideFromJava]
-		protected Service(SerializationInfo i, StreamingContext r)
-			: base(i, r)
+		protected Service(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 	}
